@@ -1,0 +1,8 @@
+namespace SelvoVan.AWPI.AWPIBase;
+
+/// <summary>
+///     The base class of device drivers
+/// </summary>
+public abstract class AWPIBase
+{
+}
